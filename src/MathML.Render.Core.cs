@@ -61,7 +61,7 @@ namespace MathML.Render.Core.Symbols
         }
         public static Point GetSqrtP2(double height, double thickness)
         {
-            return new Point(2 + thickness, height * 0.6); ;
+            return new Point(2 + thickness, height * 0.6);
         }
 
         public static Point GetSqrtP3(double height, double thickness)
@@ -78,7 +78,7 @@ namespace MathML.Render.Core.Symbols
         /// </summary>
         public static Point GetSqrtP5(double width, double thickness)
         {
-            return new Point(width + thickness, thickness); ;
+            return new Point(width + thickness, thickness);
         }
 
         /// <summary>
